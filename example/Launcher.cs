@@ -1,5 +1,4 @@
 #:project ../src/CallAndSms_Xamarin.csproj
-// Launches Activity1, then takes a user's action a line: "txtMobile=0912" types, "btnCall" taps, "لغو" presses.
 using Android.App;
 using Android.Widget;
 using CallAndSms_Xamarin;

@@ -63,10 +63,13 @@ namespace CallAndSms_Xamarin
 
         void btnSms_Click(object sender, EventArgs e)
         {
-            // Sends straight from the app with no confirmation and no check for an empty number or
-            // message. The two nulls after the number leave the service centre at its default and
-            // skip sent and delivery callbacks, so a failure goes unreported.
-            SmsManager.Default.SendTextMessage(txtMobile.Text, null, txtMessage.Text, null, null);
+            // Sends straight from the app with no confirmation. The two nulls after the number leave
+            // the service centre at its default and skip sent and delivery callbacks, so a failure
+            // goes unreported.
+            if (txtMobile.Text != "" && txtMessage.Text != "")
+            {
+                SmsManager.Default.SendTextMessage(txtMobile.Text, null, txtMessage.Text, null, null);
+            }
         }
 
 

@@ -31,6 +31,8 @@ public class Activity1Tests
     [Fact]
     public void BtnSmsSends()
     {
+        Tap(Resource.Id.btnSms);
+        Enter(Resource.Id.txtMessage, "");
         Assert.Equal("sms to 0912: salam\n", Tap(Resource.Id.btnSms));
     }
 

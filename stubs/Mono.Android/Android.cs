@@ -61,7 +61,7 @@ namespace Android.Widget
 
     public class EditText : View
     {
-        public string Text;
+        public string Text = "";
     }
 
     public class Button : View
@@ -77,10 +77,6 @@ namespace Android.Widget
 
 namespace Android.Content
 {
-    public class Context
-    {
-    }
-
     public class Intent
     {
         public const string ActionCall = "android.intent.action.CALL";
@@ -120,7 +116,7 @@ namespace Android.App
         public bool MainLauncher;
     }
 
-    public class Activity : Content.Context
+    public class Activity
     {
         List<Widget.View> views = new();
 
@@ -172,7 +168,7 @@ namespace Android.App
             string message;
             OrderedDictionary<string, EventHandler> buttons = new();
 
-            public Builder(Content.Context context)
+            public Builder(Activity context)
             {
             }
 
