@@ -24,13 +24,13 @@ namespace CallAndSms_Xamarin
             btnSms = FindViewById<Button>(Resource.Id.btnSms);
             btnSms2 = FindViewById<Button>(Resource.Id.btnSms2);
 
-            btnSms.Click += new EventHandler(btnSms_Click);
+            btnSms.Click += btnSms_Click;
 
 
-            btnSms2.Click += new EventHandler(btnSms2_Click);
+            btnSms2.Click += btnSms2_Click;
 
 
-            btnCall.Click += new EventHandler(btnCall_Click);
+            btnCall.Click += btnCall_Click;
         }
 
         void btnCall_Click(object sender, EventArgs e)
